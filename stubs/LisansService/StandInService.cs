@@ -161,8 +161,8 @@ public sealed class StandInService : IAsyncDisposable
             yedekler[Value(r, "MussteriNo") ?? ""] = Bytes(r, "docbinaryarray") ?? Array.Empty<byte>();
             return true;
         };
-        op["GetSonYedekBoyutu"] = r => Password(r) && yedekler.TryGetValue(Value(r, "MussteriNo") ?? "", out var y) ? y.Length : 0;
-        op["GetSonYedek"] = r => Password(r) && yedekler.TryGetValue(Value(r, "MussteriNo") ?? "", out var y) ? y : null;
+        op["GetSonYedekBoyutu"] = r => Backup(r)?.Length ?? 0;
+        op["GetSonYedek"] = r => Backup(r);
         op["UploadSosResim"] = r =>
         {
             if (!Password(r)) return null;
@@ -174,11 +174,8 @@ public sealed class StandInService : IAsyncDisposable
         // Reconciliations, kept as received under a new GUID for the customer.
         op["SaveMutabakat"] = r => SaveMutabakat(r);
         op["SaveMutabakatYeni"] = r => SaveMutabakat(r);
-        op["GetMutabakat"] = r => Password(r) && mutabakatlar.TryGetValue((Value(r, "MussteriNo"), Value(r, "GuidId") ?? ""), out var m)
-            ? m.Mutabakat.Nodes().ToList()
-            : null;
-        op["MutabakatTekrarMailGonder"] = r => Password(r)
-            && mutabakatlar.ContainsKey((Value(r, "MussteriNo"), Value(r, "GuidId") ?? "")) && Journal(r);
+        op["GetMutabakat"] = r => Mutabakat(r)?.Nodes().ToList();
+        op["MutabakatTekrarMailGonder"] = r => Mutabakat(r) != null && Journal(r);
 
         // Support tickets, under the licence key.
         op["TicketOlustur"] = r => CreateTicket(r);
@@ -186,12 +183,12 @@ public sealed class StandInService : IAsyncDisposable
         op["GetTicketList"] = r => Tickets(r).Select(TicketElement).ToList();
         op["TicketIslemOlustur"] = r =>
         {
-            var bilet = Tickets(r).FirstOrDefault(b => b.Id == Int(r, "TicketId"));
+            var bilet = Ticket(r);
             if (bilet == null) return false;
             bilet.Adimlar.Add(new Adim(++sonAdimId, DateTime.Now, bilet.Id, Value(r, "KullaniciAdi"), Value(r, "Aciklama")));
             return true;
         };
-        op["GetTicketIslemList"] = r => (Tickets(r).FirstOrDefault(b => b.Id == Int(r, "TicketId"))?.Adimlar ?? new List<Adim>())
+        op["GetTicketIslemList"] = r => (Ticket(r)?.Adimlar ?? new List<Adim>())
             .Select(a => Element("TicketIslemler", Member("Id", a.Id), Member("Tarih", a.Tarih), Member("TicketId", a.TicketId),
                 Member("Kullanici", a.Kullanici), Member("Aciklama", a.Aciklama)))
             .ToList();
@@ -252,6 +249,8 @@ public sealed class StandInService : IAsyncDisposable
     List<Bilet> Tickets(XElement r) =>
         biletler.TryGetValue(Value(r, "LisansKey") ?? "", out var list) ? list : new List<Bilet>();
 
+    Bilet? Ticket(XElement r) => Tickets(r).FirstOrDefault(b => b.Id == Int(r, "TicketId"));
+
     // Members in the order of the Tickets data contract; the required ones are written, nil where unknown.
     static XElement TicketElement(Bilet b) => Element("Tickets",
         Member("Id", b.Id), Member("Tarih", b.Tarih), Nil("MusteriId"), Member("IlgiliKisi", b.IlgiliKisi),
@@ -264,6 +263,12 @@ public sealed class StandInService : IAsyncDisposable
 
     Sorgu? Query(XElement r) =>
         Account(r, "UserName", "Pass") && sorgular.TryGetValue(Value(r, "SorguId") ?? "", out var s) ? s : null;
+
+    byte[]? Backup(XElement r) =>
+        Password(r) && yedekler.TryGetValue(Value(r, "MussteriNo") ?? "", out var y) ? y : null;
+
+    XElement? Mutabakat(XElement r) =>
+        Password(r) && mutabakatlar.TryGetValue((Value(r, "MussteriNo"), Value(r, "GuidId") ?? ""), out var m) ? m.Mutabakat : null;
 
     bool Account(XElement r, string user, string password) =>
         Value(r, user) == kullanici && Value(r, password) == parola;

@@ -189,7 +189,8 @@ public class JobTests(StandInFixture standIn)
         Assert.True(Guid.TryParse(yeniGuid, out _));
         var kayit = client.GetMutabakat("M-19", P, guid);
         Assert.Equal(("Deniz Ltd", "1234567890", 1500.75m), (kayit.CariAdi, kayit.VergiNo, kayit.BaTutar));
-        Assert.Equal(("Ege AS", 11), (client.GetMutabakat("M-19", P, yeniGuid).CariAdi, client.GetMutabakat("M-19", P, yeniGuid).Ay));
+        var yeniKayit = client.GetMutabakat("M-19", P, yeniGuid);
+        Assert.Equal(("Ege AS", 11), (yeniKayit.CariAdi, yeniKayit.Ay));
         Assert.True(client.MutabakatTekrarMailGonder("M-19", P, guid));
         Assert.False(client.MutabakatTekrarMailGonder("M-19", P, Guid.NewGuid().ToString()));
     }
