@@ -102,9 +102,9 @@ namespace JaltaLix.LisansService {
         /// Order numbering starts at 3 here. The serializer writes members without an Order first,
         /// sorted by name, then these by ascending Order. That gives the sequence ALGYO, ARZUM,
         /// LINK, ACSEL, ADANA and so on up to CIMSA at 92. Order 3 through 92 covers 90 members, so
-        /// with the three unordered ones a snapshot has 93 quote elements. Reading is
-        /// order-sensitive as well. An element that arrives out of this sequence is not bound to
-        /// its property. It is kept in ExtensionData instead, and the property stays null.
+        /// with the three unordered ones this file declares 93 of a snapshot's 482 quote elements.
+        /// Reading is order-sensitive as well. An element that arrives out of this sequence is not
+        /// bound to its property. It is kept in ExtensionData instead, and the property stays null.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public ACSEL ACSEL {
@@ -1276,10 +1276,10 @@ namespace JaltaLix.LisansService {
         }
         
         /// <summary>
-        /// CIMSA holds the highest Order, 92. A member added after it needs an Order above 92 and
-        /// must match the position at which the service sends that element. Reusing an Order
-        /// already taken falls back to name order among the members sharing it, which can shift
-        /// existing elements.
+        /// CIMSA holds the highest Order in this file, 92, and CLEBI in BorsaVerisi.3.cs goes on at
+        /// 93. A member added after CIMSA needs an Order above 92 and must match the position at
+        /// which the service sends that element. Reusing an Order already taken falls back to name
+        /// order among the members sharing it, which can shift existing elements.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=92)]
         public CIMSA CIMSA {
