@@ -1276,7 +1276,7 @@ namespace JaltaLix.LisansService {
         }
         
         /// <summary>
-        /// CIMSA holds the highest Order in this file, 92, and CLEBI in BorsaVerisi.3.cs goes on at
+        /// CIMSA holds the highest Order in this file, 92, and CLEBI in BorsaVerisi.CLEBI-HURGZ.cs goes on at
         /// 93. A member added after CIMSA needs an Order above 92 and must match the position at
         /// which the service sends that element. Reusing an Order already taken falls back to name
         /// order among the members sharing it, which can shift existing elements.
