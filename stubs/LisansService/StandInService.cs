@@ -70,7 +70,7 @@ public sealed class StandInService : IAsyncDisposable
         builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
         var app = builder.Build();
         var service = new StandInService(app, kullanici, parola, veri);
-        app.MapPost("/Service1.asmx", (RequestDelegate)service.HandleAsync);
+        app.MapPost("/Service1.asmx", service.HandleAsync);
         await app.StartAsync();
         service.Address = app.Urls.First().TrimEnd('/') + "/Service1.asmx";
         return service;
@@ -117,27 +117,26 @@ public sealed class StandInService : IAsyncDisposable
 
     void Register()
     {
-        var op = operations;
-        op["HelloWorld"] = r => "Hello World";
-        op["OturumAc"] = r => Account(r, "Kullanici", "Parola");
+        operations["HelloWorld"] = r => "Hello World";
+        operations["OturumAc"] = r => Account(r, "Kullanici", "Parola");
         foreach (var name in Feeds)
-            op[name] = r => Feed(name);
-        op["MusteriGetir"] = r => Account(r, "Kullanici", "Parola") ? Feed("MusteriGetir") : null;
-        op["TurmobMukellefSorgusuHesabinNet"] = r =>
+            operations[name] = r => Feed(name);
+        operations["MusteriGetir"] = r => Account(r, "Kullanici", "Parola") ? Feed("MusteriGetir") : null;
+        operations["TurmobMukellefSorgusuHesabinNet"] = r =>
             Account(r, "HesabinNetKullanici", "HesabinNetSifre") ? Feed("TurmobMukellefSorgusuHesabinNet") : null;
         foreach (var name in Journalled)
-            op[name] = r => Journal(r);
-        op["YedeklemeBildirimi"] = r => Account(r, "KullaniciAdi", "Sifre") && Journal(r);
-        op["KonumGonder"] = r => Journal(r) ? Feed("KonumGonder") : null;
+            operations[name] = r => Journal(r);
+        operations["YedeklemeBildirimi"] = r => Account(r, "KullaniciAdi", "Sifre") && Journal(r);
+        operations["KonumGonder"] = r => Journal(r) ? Feed("KonumGonder") : null;
 
         // Customer meeting notes.
-        op["MusteriGorusmeKaydet"] = r =>
+        operations["MusteriGorusmeKaydet"] = r =>
         {
             if (!Account(r, "Kullanici", "Parola")) return false;
             gorusmeler.Add((Int(r, "MusteriId"), Value(r, "Yazi"), DateTime.Now));
             return true;
         };
-        op["MusteriGorusmeGetir"] = r =>
+        operations["MusteriGorusmeGetir"] = r =>
         {
             if (!Account(r, "Kullanici", "Parola")) return null;
             var baslangic = XmlConvert.ToDateTime(Value(r, "baslangic") ?? "", XmlDateTimeSerializationMode.RoundtripKind);
@@ -148,22 +147,22 @@ public sealed class StandInService : IAsyncDisposable
 
         // Licence checks: always refused, whatever the key, setting or date.
         foreach (var name in new[] { "LisansErpMusteriYukle", "LisansErpMusteriYukleV1", "LisansErpMusteriYukleV2", "LisansOtomasyonSistemleriMusteriYukle" })
-            op[name] = r => $"Lisans reddedildi: {Value(r, "LisansKey")}";
-        op["DemoKullanimErpMusteriYukle"] = r => false;
-        op["DemoKullanimOtomasyonSistemleriMusteriYukle"] = r => false;
-        op["GuncelLisansBilgiGetirLisansSorgula"] = r => null;
-        op["GuncelVersiyonSureSonuGetir"] = r => DateTime.MinValue;
+            operations[name] = r => $"Lisans reddedildi: {Value(r, "LisansKey")}";
+        operations["DemoKullanimErpMusteriYukle"] = r => false;
+        operations["DemoKullanimOtomasyonSistemleriMusteriYukle"] = r => false;
+        operations["GuncelLisansBilgiGetirLisansSorgula"] = r => null;
+        operations["GuncelVersiyonSureSonuGetir"] = r => DateTime.MinValue;
 
         // Backups, filed under the customer number.
-        op["SaveYedek"] = r =>
+        operations["SaveYedek"] = r =>
         {
             if (!Password(r)) return false;
             yedekler[Value(r, "MussteriNo") ?? ""] = Bytes(r, "docbinaryarray") ?? Array.Empty<byte>();
             return true;
         };
-        op["GetSonYedekBoyutu"] = r => Backup(r)?.Length ?? 0;
-        op["GetSonYedek"] = r => Backup(r);
-        op["UploadSosResim"] = r =>
+        operations["GetSonYedekBoyutu"] = r => Backup(r)?.Length ?? 0;
+        operations["GetSonYedek"] = r => Backup(r);
+        operations["UploadSosResim"] = r =>
         {
             if (!Password(r)) return null;
             string name = (Value(r, "fileName") ?? "").Split('/', '\\').Last();
@@ -172,48 +171,48 @@ public sealed class StandInService : IAsyncDisposable
         };
 
         // Reconciliations, kept as received under a new GUID for the customer.
-        op["SaveMutabakat"] = r => SaveMutabakat(r);
-        op["SaveMutabakatYeni"] = r => SaveMutabakat(r);
-        op["GetMutabakat"] = r => Mutabakat(r)?.Nodes().ToList();
-        op["MutabakatTekrarMailGonder"] = r => Mutabakat(r) != null && Journal(r);
+        operations["SaveMutabakat"] = r => SaveMutabakat(r);
+        operations["SaveMutabakatYeni"] = r => SaveMutabakat(r);
+        operations["GetMutabakat"] = r => Mutabakat(r)?.Nodes().ToList();
+        operations["MutabakatTekrarMailGonder"] = r => Mutabakat(r) != null && Journal(r);
 
         // Support tickets, under the licence key.
-        op["TicketOlustur"] = r => CreateTicket(r);
-        op["TicketOlusturV001"] = r => CreateTicket(r);
-        op["GetTicketList"] = r => Tickets(r).Select(TicketElement).ToList();
-        op["TicketIslemOlustur"] = r =>
+        operations["TicketOlustur"] = r => CreateTicket(r);
+        operations["TicketOlusturV001"] = r => CreateTicket(r);
+        operations["GetTicketList"] = r => Tickets(r).Select(TicketElement).ToList();
+        operations["TicketIslemOlustur"] = r =>
         {
             var bilet = Ticket(r);
             if (bilet == null) return false;
             bilet.Adimlar.Add(new Adim(++sonAdimId, DateTime.Now, bilet.Id, Value(r, "KullaniciAdi"), Value(r, "Aciklama")));
             return true;
         };
-        op["GetTicketIslemList"] = r => (Ticket(r)?.Adimlar ?? new List<Adim>())
+        operations["GetTicketIslemList"] = r => (Ticket(r)?.Adimlar ?? new List<Adim>())
             .Select(a => Element("TicketIslemler", Member("Id", a.Id), Member("Tarih", a.Tarih), Member("TicketId", a.TicketId),
                 Member("Kullanici", a.Kullanici), Member("Aciklama", a.Aciklama)))
             .ToList();
 
         // The remote query queue.
-        op["YeniSorguEkle"] = r =>
+        operations["YeniSorguEkle"] = r =>
         {
             if (!Account(r, "UserName", "Pass")) return null;
             var sorgu = new Sorgu(Guid.NewGuid().ToString(), Value(r, "Sorgu"));
             sorgular[sorgu.Id] = sorgu;
             return sorgu.Id;
         };
-        op["SorguListesiGetir"] = r => Account(r, "UserName", "Pass")
+        operations["SorguListesiGetir"] = r => Account(r, "UserName", "Pass")
             ? sorgular.Values.Where(s => !s.Yuklendi)
                 .Select(s => Element("SorguServisiDisSorgular", Member("SorguId", s.Id), Member("Sorgu", s.Metin), Member("Calisiyor", s.Calisiyor)))
                 .ToList()
             : null;
-        op["SorguCalisiyorBilgisiVer"] = r =>
+        operations["SorguCalisiyorBilgisiVer"] = r =>
         {
             var sorgu = Query(r);
             if (sorgu == null) return false;
             sorgu.Calisiyor = true;
             return true;
         };
-        op["SorguSonucuYukle"] = r =>
+        operations["SorguSonucuYukle"] = r =>
         {
             var sorgu = Query(r);
             if (sorgu == null) return false;
@@ -222,8 +221,8 @@ public sealed class StandInService : IAsyncDisposable
             sorgu.Yuklendi = true;
             return true;
         };
-        op["SorguDurumSorgula"] = r => Query(r)?.Yuklendi ?? false;
-        op["SorguSonucuGetir"] = r => Query(r)?.Sonuc;
+        operations["SorguDurumSorgula"] = r => Query(r)?.Yuklendi ?? false;
+        operations["SorguSonucuGetir"] = r => Query(r)?.Sonuc;
     }
 
     object? SaveMutabakat(XElement r)
