@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LisansService.Tests;
 
-// The rules the jobs rest on.
+// The rules that the operations rest on: quotes a reply lacks, and SOAP faults.
 [Collection("stand-in")]
 public class RuleTests(StandInFixture standIn)
 {
@@ -14,12 +14,12 @@ public class RuleTests(StandInFixture standIn)
     public void AQuoteTheSnapshotLacksStaysNullWhileTheOthersAreRead()
     {
         standIn.Feed("GuncelAltinKuruGetir", "<XAUXAG><satis>87.5</satis><alis>87.4</alis></XAUXAG>");
-        var altin = client.GuncelAltinKuruGetir("KEY-R1", "Firma");
+        var altin = client.GuncelAltinKuruGetir("KEY-1", "Firma");
         Assert.Null(altin.XAUEUR);
         Assert.Equal(("87.5", "87.4", null), (altin.XAUXAG.satis, altin.XAUXAG.alis, altin.XAUXAG.degisim));
 
         standIn.Feed("GuncelDovizKuruGetir", "<GBP><alis>43.2</alis></GBP>");
-        var kur = client.GuncelDovizKuruGetir("KEY-R1", "Firma");
+        var kur = client.GuncelDovizKuruGetir("KEY-1", "Firma");
         Assert.Null(kur.USD);
         Assert.Equal((null, "43.2"), (kur.GBP.satis, kur.GBP.alis));
     }
